@@ -35,6 +35,7 @@ namespace raltario.stubs
         {
             var endereco = args.Length > 0 ? args[0] : EnderecoPadrao;
             new ServidorGeocodificacao(endereco).Iniciar();
+            Console.OutputEncoding = new UTF8Encoding(false);
             Console.WriteLine("Servidor de geocodificação substituto em " + endereco);
             Thread.Sleep(Timeout.Infinite);
         }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
+using System.Reflection;
 using System.Web.Services.Protocols;
 using raltario.stubs;
 using raltario.wspromaps;
@@ -114,6 +116,30 @@ namespace raltario.Tests
             Assert.Equal("SÃO PAULO: 4 segmentos indexados", servico.indexer("3550308"));
             Assert.Single(servico.geocode(Token, "AUGUSTA, 10", "SÃO PAULO", "SP"));
             Assert.Throws<SoapException>(() => servico.indexer("0000000"));
+        }
+
+        [Fact]
+        public void ChamadaAssincronaLevantaCompletedComResultadoEEstado()
+        {
+            var sincrono = servico.geocode(Token, "AVENIDA PAULISTA, 500", "SÃO PAULO", "SP")[0];
+            var concluidas = new BlockingCollection<geocodeCompletedEventArgs>();
+            servico.geocodeCompleted += (remetente, e) => concluidas.Add(e);
+
+            servico.geocodeAsync(Token, "AVENIDA PAULISTA, 500", "SÃO PAULO", "SP", "primeira");
+            geocodeCompletedEventArgs concluida;
+            Assert.True(concluidas.TryTake(out concluida, 10000));
+            Assert.Equal("primeira", concluida.UserState);
+            Assert.Null(concluida.Error);
+            var local = Assert.Single(concluida.Result);
+            Assert.Equal(sincrono.endereco, local.endereco);
+            Assert.Equal(sincrono.x, local.x);
+            Assert.Equal(sincrono.y, local.y);
+
+            servico.geocodeAsync("", "AVENIDA PAULISTA, 500", "SÃO PAULO", "SP", "recusada");
+            Assert.True(concluidas.TryTake(out concluida, 10000));
+            Assert.Equal("recusada", concluida.UserState);
+            Assert.IsAssignableFrom<SoapException>(concluida.Error);
+            Assert.Throws<TargetInvocationException>(() => concluida.Result);
         }
 
         [Fact]
